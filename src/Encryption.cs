@@ -50,7 +50,7 @@ namespace VelnoTix
                 {
                     if (Text[i] < '!')
                     {
-                        returnText[j++] = (char)Text[i];
+                        returnText[j++] = Text[i];
                         // Backing up two means the loop's step of three moves just one position
                         // past the single copied character.
                         i -= 2;
