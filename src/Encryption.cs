@@ -59,11 +59,11 @@ namespace VelnoTix
                     {
                         // Each encoded character is read as a fixed three-digit group, for example
                         // "325" gives 325 * 4 / 20 = 65.
-                        string n = Text.Substring(i, 3);
-                        int s = System.Convert.ToInt32(n);
-                        s *= 4;
-                        s /= 20;
-                        returnText[j++] = (char)s;
+                        string digits = Text.Substring(i, 3);
+                        int cha = System.Convert.ToInt32(digits);
+                        cha *= 4;
+                        cha /= 20;
+                        returnText[j++] = (char)cha;
                     }
                 }
             }
